@@ -5,22 +5,22 @@ namespace ObserverPattern
 {
     public class Subject : ISubject
     {
-        private readonly IList<IObserver> _list = new List<IObserver>();
+        private readonly IList<IObserver> _observers = new List<IObserver>();
         private string _state = string.Empty;
 
         public void Add(IObserver o)
         {
-            if (!_list.Contains(o)) _list.Add(o);
+            if (!_observers.Contains(o)) _observers.Add(o);
         }
 
         public void Remove(IObserver o)
         {
-            if (_list.Contains(o)) _list.Remove(o);
+            if (_observers.Contains(o)) _observers.Remove(o);
         }
 
         public void Notify()
         {
-            foreach (IObserver o in _list)
+            foreach (IObserver o in _observers)
             {
                 o.Update();
             }
