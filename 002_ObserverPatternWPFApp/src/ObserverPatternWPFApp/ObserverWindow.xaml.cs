@@ -15,7 +15,7 @@ namespace ObserverPatternWPFApp
         private Subject subject = new Subject();
 
         // This is the list of things i want to emit as a state from our subject
-        private IList<string> _state = new List<string>();
+        private IList<string> _states = new List<string>();
 
         public ObserverWindow()
         {
@@ -31,19 +31,19 @@ namespace ObserverPatternWPFApp
             TurkishLabel.OurSubject = subject;
 
             // This is initialization of list with hardcoded values
-            _state.Add("Hello");
-            _state.Add("World");
-            _state.Add("Goodbye");
+            _states.Add("Hello");
+            _states.Add("World");
+            _states.Add("Goodbye");
 
             // Adding new values to test
-            _state.Add("Cat");
-            _state.Add("Dog");
+            _states.Add("Cat");
+            _states.Add("Dog");
 
             // Even more values
-            _state.Add("Apple");
-            _state.Add("Man");
-            _state.Add("Women");
-            _state.Add("Groovy");
+            _states.Add("Apple");
+            _states.Add("Man");
+            _states.Add("Women");
+            _states.Add("Groovy");
         }
 
         // Event triggers and propagates changes to all observers (turkish, english) wrappped inside a subject
@@ -52,11 +52,11 @@ namespace ObserverPatternWPFApp
             // variable of random type
             Random r = new Random();
 
-            // randomized index to point into our _state list
-            int randomizedIndex = r.Next(_state.Count);
+            // randomized index to point into our _states list
+            int randomizedIndex = r.Next(_states.Count);
 
             // setting the state (propagating the value to all observers) notifying its about the change
-            subject.SetState(_state[randomizedIndex]);
+            subject.SetState(_states[randomizedIndex]);
         }
     }
 }
